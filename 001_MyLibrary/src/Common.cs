@@ -460,7 +460,7 @@ namespace MyLibrary
 		/// <param name="month">与える月</param>
 		/// <param name="day">与える日</param>
 		/// <returns>変換結果（-1.失敗　0.成功）</returns>
-		public static int SetDate(out DateTime date, int year, int month, int day)
+		public static int SetDate(ref DateTime date, int year, int month, int day)
 		{
 			const int SUCCESS = 0;
 			const int FAIL = -1;
@@ -495,7 +495,7 @@ namespace MyLibrary
 		/// <param name="date">変換結果</param>
 		/// <param name="setDate">DateTimeに変換する文字列</param>
 		/// <returns>結果（false.変換不可　true.変換済）</returns>
-		public static bool SetDate(out DateTime date, string setDate)
+		public static bool SetDate(ref DateTime date, string setDate)
 		{
 			bool result = false;
 
@@ -591,10 +591,10 @@ namespace MyLibrary
 		/// <returns>指定週の指定曜日の日（該当月外の場合は-1）</returns>
 		public static int WeekOfMonth(ref DateTime date, int numWeek, int dayWeek)
 		{
-			DateTime wk;
+			DateTime wk = date;
 			int result = -1;
 
-			SetDate(out wk, date.Year, date.Month, 1);
+			SetDate(ref wk, date.Year, date.Month, 1);
 
 			// 該当月第1週目の最初の指定曜日
 			int add = dayWeek - (int)wk.DayOfWeek;

@@ -88,7 +88,7 @@ namespace MyLibrary
       return _FindRowNo(value, fieldNo, true, pm);
     }
 		//Function
-		public DateTime GetListDate(int rowNo,int fieldNo)
+		public DateTime GetListDate(int rowNo,int fieldNo = 0)
 		{
 			// The date defaults to today when the row is out of range, so a caller cannot tell
 			// that apart from a real date of today.
