@@ -1042,7 +1042,7 @@ namespace UniCale
 			}
 
 			// 記念日リストのセットと検索
-			wRow			= memory.FindRowNoAll (date.Month.ToString (), new int[] {0}, (true));
+			wRow			= memory.FindRowNoAll (date.Month.ToString () + "/", new int[] {0}, (true));
 			for (int wCnt = 0; wCnt < wRow.Length; wCnt++) {
 				// セル位置を求める
 				string[] wMemory= Custom.Extract (memory, wRow[wCnt], ME_Rec);
@@ -1119,7 +1119,7 @@ namespace UniCale
 			// menu are then rebuilt from that order.
 			myevent.WriteStringList (MYEVENT);
 			combEvSubject.Clear ();
-			combEvSubject.Add (myevent, 0, 1);
+			combEvSubject.Add (myevent, 1, 0);
 
 			// ContextMenu にデータを設定
 			SetContextMenu (ctmMyEvent, myevent, 0, 1);

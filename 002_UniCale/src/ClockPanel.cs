@@ -89,7 +89,7 @@ namespace UniCale
 
             this.fontOutline = Color.FromName(ret1[1]);
 
-            this.outLine = Convert.ToSingle(buf[2]);
+            this.outLine = Convert.ToSingle(ret1[2]);
 
             // The outline width equals the menu index: 0 means none, 1 to 5 are widths. An index
             // outside 0..5 throws.

@@ -339,8 +339,8 @@ namespace UniCale
             switch (p[0])
             {
                 case 0: form.StartPosition = FormStartPosition.CenterScreen; break;
-                case 1: form.Location = new Point(p[1], p[2]); break;
-                case 2: form.Location = new Point(p[3], p[4]); break;
+                case 1: form.StartPosition = FormStartPosition.Manual; form.Location = new Point(p[1], p[2]); break;
+                case 2: form.StartPosition = FormStartPosition.Manual; form.Location = new Point(p[3], p[4]); break;
             }
             // 前面
             form.Activate();

@@ -1,0 +1,104 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using MyLibrary;
+using UniCale;
+using Xunit;
+
+public class SlipTests
+{
+    public SlipTests()
+    {
+        TestEnv.Reset();
+    }
+
+    [Fact]
+    public void ClockOutlineWidthIsTheSavedWidth()
+    {
+        Custom.PutIniFile(Custom.Clock_Color, "AntiqueWhite,Blue,3");
+        using (ClockPanel clock = new ClockPanel())
+        {
+            clock.Show();
+            Assert.Equal(3f, TestEnv.Get<float>(clock, "outLine"));
+            Assert.Equal(3, TestEnv.Get<ToolStripComboBox>(clock, "ctmClockOutSize").SelectedIndex);
+        }
+    }
+
+    [Fact]
+    public void SavedEventKeepsNameAndDateColumnsInThePickList()
+    {
+        string file = @"UniSys/イベント.csv";
+        try
+        {
+            using (Calendar calendar = new Calendar())
+            {
+                calendar.Show();
+                TestEnv.Call(calendar, "ctmEvent_Click", null, EventArgs.Empty);
+                TestEnv.Get<DateTimePicker>(calendar, "dtpEvent").Value = new DateTime(2027, 4, 1);
+                TestEnv.Get<TextBox>(calendar, "txtEvSubject").Text = "入社式";
+                TestEnv.Get<Button>(calendar, "btnEvEntry").PerformClick();
+
+                CombList list = TestEnv.Get<CombList>(calendar, "combEvSubject");
+                Assert.Equal(new[] { "入社式", "2027/04/01" }, list.ItemArray(0));
+                ToolStripMenuItem menu = TestEnv.Get<ToolStripMenuItem>(calendar, "ctmMyEvent");
+                Assert.Equal("2027/04/01  入社式", menu.DropDownItems[0].Text);
+            }
+            Assert.Equal("2027/04/01,入社式,", File.ReadAllText(file).Trim());
+        }
+        finally
+        {
+            File.Delete(file);
+        }
+    }
+
+    [Fact]
+    public void AnniversaryIsDrawnInItsOwnMonthOnly()
+    {
+        string file = @"UniSys/記念日.csv";
+        File.WriteAllText(file, "10/5,2000,2100,創立記念日,ハート,<$Age>周年\r\n");
+        try
+        {
+            using (Calendar calendar = new Calendar())
+            {
+                calendar.Show();
+                Label[] cells = TestEnv.Get<Label[]>(calendar, "lblCalDay");
+                ToolTip memo = TestEnv.Get<ToolTip>(calendar, "tipMemory");
+
+                TestEnv.Call(calendar, "SetCalendar", new DateTime(2026, 10, 1));
+                Label day = cells.Single(c => (string)c.Tag == "創立記念日");
+                Assert.Equal("5", day.Text);
+                Assert.NotNull(day.Image);
+                Assert.Equal("26周年", memo.GetToolTip(day));
+
+                TestEnv.Call(calendar, "SetCalendar", new DateTime(2026, 1, 1));
+                Assert.DoesNotContain(cells, c => c.Image != null || memo.GetToolTip(c) != "");
+            }
+        }
+        finally
+        {
+            File.Delete(file);
+        }
+    }
+
+    [Fact]
+    public void SavedPositionPlacesTheWindow()
+    {
+        Custom.PutIniFile(Custom.Calendar_Position, "1,100,500,0,0,1");
+        using (Calendar calendar = new Calendar())
+        {
+            calendar.Show();
+            Application.DoEvents();
+            Assert.Equal(new Point(100, 500), calendar.Location);
+        }
+
+        Custom.PutIniFile(Custom.Clock_Position, "2,0,0,60,70,1");
+        using (ClockPanel clock = new ClockPanel())
+        {
+            clock.Show();
+            Application.DoEvents();
+            Assert.Equal(new Point(60, 70), clock.Location);
+        }
+    }
+}
