@@ -321,8 +321,11 @@ namespace UniCale
       int intHour = Convert.ToInt32(strMsgTime.ToString());
 
       // The chime plays unless signal[1] is nonzero and the hour falls within signal[2]..signal[3]
-      // inclusive. The next signal is only scheduled when the chime plays.
-      if (signal[1] == 0 || intHour < signal[2] || intHour > signal[3])
+      // inclusive, a span that may run past midnight (22..6). The next signal is scheduled either
+      // way.
+      bool quiet = (signal[2] <= signal[3]) ? (intHour >= signal[2] && intHour <= signal[3])
+                                            : (intHour >= signal[2] || intHour <= signal[3]);
+      if (signal[1] == 0 || !quiet)
       {
         sndPlayer.Play();
         ntfUniCale.Visible = true;
@@ -333,8 +336,8 @@ namespace UniCale
         timTimeLag.Interval = Math.Abs(TIMELAG) * 1000;
         ntfUniCale.ShowBalloonTip(Math.Abs(TIMELAG));
         timTimeLag.Enabled = true;
-        SetTimeSignal();
       }
+      SetTimeSignal();
     }
 
     private void timTimeLag_Tick(object sender, EventArgs e)
