@@ -61,4 +61,33 @@ public class CalendarTests : IDisposable
         TestEnv.Call(calendar, "SetCalendar", today.AddMonths(1));
         Assert.DoesNotContain(cells, c => c.BackColor == mark);
     }
+
+    [Fact]
+    public void ButtonsCellsKeysPeriodsAndHeaderMoveTheMonth()
+    {
+        Label header = TestEnv.Get<Label>(calendar, "lblHeader");
+        TestEnv.Call(calendar, "SetCalendar", new DateTime(2026, 5, 1));
+
+        TestEnv.Call(calendar, "NextEra", TestEnv.Get<Button>(calendar, "btnPrevEra"));
+        Assert.Equal("1989年01月", header.Text);
+        Assert.Equal("平成 1年", TestEnv.Get<Label>(calendar, "lblWareki").Text);
+        TestEnv.Call(calendar, "NextMonth", TestEnv.Get<Button>(calendar, "btnNextMonth"));
+        Assert.Equal("1989年02月", header.Text);
+        TestEnv.Call(calendar, "NextYear", TestEnv.Get<Button>(calendar, "btnPrevYear"));
+        Assert.Equal("1988年02月", header.Text);
+
+        // The gray first cell holds 31 January.
+        TestEnv.Call(calendar, "lblCalDay_Click", cells[0], EventArgs.Empty);
+        Assert.Equal("1988年01月", header.Text);
+        TestEnv.Call(calendar, "Calendar_KeyDown", calendar, new KeyEventArgs(Keys.Right));
+        Assert.Equal("1988年02月", header.Text);
+        Assert.Equal(BorderStyle.FixedSingle, cells[1].BorderStyle);
+
+        ToolStripComboBox periods = TestEnv.Get<ToolStripComboBox>(calendar, "ctmPeriod");
+        periods.SelectedIndex = periods.Items.IndexOf("明治時代");
+        Assert.Equal("1868年10月", header.Text);
+
+        TestEnv.Call(calendar, "lblHeader_DoubleClick", header, EventArgs.Empty);
+        Assert.Equal(DateTime.Today.ToString("yyyy年MM月"), header.Text);
+    }
 }

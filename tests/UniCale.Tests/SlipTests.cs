@@ -54,18 +54,26 @@ public class SlipTests
     }
 
     [Fact]
-    public void AnniversaryIsDrawnInItsOwnMonthOnly()
+    public void AnniversaryIsSavedAndDrawnInItsOwnMonthOnly()
     {
         string file = @"UniSys/記念日.csv";
-        File.WriteAllText(file, "10/5,2000,2100,創立記念日,ハート,<$Age>周年\r\n");
         try
         {
             using (Calendar calendar = new Calendar())
             {
                 calendar.Show();
+                TestEnv.Call(calendar, "ctmMemory_Click", null, EventArgs.Empty);
+                TestEnv.Get<DateTimePicker>(calendar, "dtpMemory").Value = new DateTime(2000, 10, 5);
+                TestEnv.Get<NumericUpDown>(calendar, "updFirstYear").Value = 2000;
+                TestEnv.Get<NumericUpDown>(calendar, "updLastYear").Value = 2100;
+                TestEnv.Get<TextBox>(calendar, "txtSubject").Text = "創立記念日";
+                TestEnv.Call(calendar, "チェリー_Click", TestEnv.Get<Label>(calendar, "ハート"), EventArgs.Empty);
+                TestEnv.Get<TextBox>(calendar, "txtMemo").Text = "<$Age>周年";
+                TestEnv.Get<Button>(calendar, "btnEntry").PerformClick();
+                Assert.Equal("10/5,2000,2100,創立記念日,ハート,<$Age>周年", File.ReadAllText(file).Trim());
+
                 Label[] cells = TestEnv.Get<Label[]>(calendar, "lblCalDay");
                 ToolTip memo = TestEnv.Get<ToolTip>(calendar, "tipMemory");
-
                 TestEnv.Call(calendar, "SetCalendar", new DateTime(2026, 10, 1));
                 Label day = cells.Single(c => (string)c.Tag == "創立記念日");
                 Assert.Equal("5", day.Text);

@@ -68,4 +68,17 @@ public class TrayTests : IDisposable
         Assert.Equal(new System.Drawing.Point(300, 200), Application.OpenForms[Custom.CALENDAR].Location);
         TestEnv.Call(app, "ctmCalendar_Click", menu, EventArgs.Empty);
     }
+
+    [Fact]
+    public void VersionBoxOpensOnceWithItsVersion()
+    {
+        ToolStripMenuItem menu = TestEnv.Get<ToolStripMenuItem>(app, "ctmVersion");
+        TestEnv.Call(app, "ctmVersion_Click", menu, EventArgs.Empty);
+        Form about = Application.OpenForms["AboutBox"];
+        Assert.False(menu.Enabled);
+        Assert.Equal("1.0.0", TestEnv.Get<Label>(about, "lblVersion").Text);
+
+        TestEnv.Call(about, "btnClose_Click", null, EventArgs.Empty);
+        Assert.True(menu.Enabled);
+    }
 }
