@@ -26,11 +26,6 @@ public class StopWatchTests : IDisposable
         return TestEnv.Get<T>(watch, name);
     }
 
-    static TimeSpan Parse(string text)
-    {
-        return TimeSpan.Parse(text);
-    }
-
     [Fact]
     public void LapsAddUpToTheTotalAndResetClears()
     {
@@ -44,10 +39,10 @@ public class StopWatchTests : IDisposable
 
         Assert.Equal(2, laps.Items.Count);
         Assert.Equal("2", laps.Items[1].Text);
-        TimeSpan first = Parse(laps.Items[0].SubItems[1].Text), second = Parse(laps.Items[1].SubItems[1].Text);
+        TimeSpan first = TimeSpan.Parse(laps.Items[0].SubItems[1].Text), second = TimeSpan.Parse(laps.Items[1].SubItems[1].Text);
         Assert.True(second >= TimeSpan.FromMilliseconds(400));
-        Assert.Equal(first + second, Parse(laps.Items[1].SubItems[2].Text));
-        Assert.True(Parse(Control<Label>("lblTime").Text) >= first + second);
+        Assert.Equal(first + second, TimeSpan.Parse(laps.Items[1].SubItems[2].Text));
+        Assert.True(TimeSpan.Parse(Control<Label>("lblTime").Text) >= first + second);
 
         Control<Button>("btnReset").PerformClick();
         Assert.Empty(laps.Items);
