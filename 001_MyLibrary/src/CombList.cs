@@ -165,7 +165,7 @@ public class CombList : Form {
 		lsvCombList.SelectedItems.Clear();
 		this.StartPosition = FormStartPosition.Manual;
 		this.DesktopLocation = point;
-		this.ShowDialog();
+		base.ShowDialog();
 		return ResultRowNo;
 	}
 	// 行毎に13.8、ヘッダありの場合はヘッダ分を加算

@@ -10,8 +10,8 @@ namespace UniCale
         private System.Windows.Forms.Label lblMinute;
         private System.Windows.Forms.NumericUpDown updSecond;
         private System.Windows.Forms.Label lblSecond;
-        private System.Windows.Forms.RadioButton rdoKitchen;
-        private System.Windows.Forms.RadioButton rdoInterval;
+        private System.Windows.Forms.RadioButton rdbKitchen;
+        private System.Windows.Forms.RadioButton rdbInterval;
         private System.Windows.Forms.Button btnStart;
         private System.Windows.Forms.Button btnReset;
         private System.Windows.Forms.Timer timCount;
@@ -40,8 +40,8 @@ namespace UniCale
             this.lblMinute = new System.Windows.Forms.Label();
             this.updSecond = new System.Windows.Forms.NumericUpDown();
             this.lblSecond = new System.Windows.Forms.Label();
-            this.rdoKitchen = new System.Windows.Forms.RadioButton();
-            this.rdoInterval = new System.Windows.Forms.RadioButton();
+            this.rdbKitchen = new System.Windows.Forms.RadioButton();
+            this.rdbInterval = new System.Windows.Forms.RadioButton();
             this.btnStart = new System.Windows.Forms.Button();
             this.btnReset = new System.Windows.Forms.Button();
             this.timCount = new System.Windows.Forms.Timer(this.components);
@@ -115,28 +115,28 @@ namespace UniCale
             this.lblSecond.Size = new System.Drawing.Size(17, 12);
             this.lblSecond.Text = "秒";
             // 
-            // rdoKitchen
+            // rdbKitchen
             // 
-            this.rdoKitchen.AutoSize = true;
-            this.rdoKitchen.Checked = true;
-            this.rdoKitchen.Location = new System.Drawing.Point(12, 96);
-            this.rdoKitchen.Name = "rdoKitchen";
-            this.rdoKitchen.Size = new System.Drawing.Size(107, 16);
-            this.rdoKitchen.TabIndex = 4;
-            this.rdoKitchen.TabStop = true;
-            this.rdoKitchen.Text = "キッチンタイマー";
-            this.rdoKitchen.UseVisualStyleBackColor = true;
-            this.rdoKitchen.CheckedChanged += new System.EventHandler(this.rdoKitchen_CheckedChanged);
+            this.rdbKitchen.AutoSize = true;
+            this.rdbKitchen.Checked = true;
+            this.rdbKitchen.Location = new System.Drawing.Point(12, 96);
+            this.rdbKitchen.Name = "rdbKitchen";
+            this.rdbKitchen.Size = new System.Drawing.Size(107, 16);
+            this.rdbKitchen.TabIndex = 4;
+            this.rdbKitchen.TabStop = true;
+            this.rdbKitchen.Text = "キッチンタイマー";
+            this.rdbKitchen.UseVisualStyleBackColor = true;
+            this.rdbKitchen.CheckedChanged += new System.EventHandler(this.rdbKitchen_CheckedChanged);
             // 
-            // rdoInterval
+            // rdbInterval
             // 
-            this.rdoInterval.AutoSize = true;
-            this.rdoInterval.Location = new System.Drawing.Point(12, 116);
-            this.rdoInterval.Name = "rdoInterval";
-            this.rdoInterval.Size = new System.Drawing.Size(131, 16);
-            this.rdoInterval.TabIndex = 5;
-            this.rdoInterval.Text = "インターバルタイマー";
-            this.rdoInterval.UseVisualStyleBackColor = true;
+            this.rdbInterval.AutoSize = true;
+            this.rdbInterval.Location = new System.Drawing.Point(12, 116);
+            this.rdbInterval.Name = "rdbInterval";
+            this.rdbInterval.Size = new System.Drawing.Size(131, 16);
+            this.rdbInterval.TabIndex = 5;
+            this.rdbInterval.Text = "インターバルタイマー";
+            this.rdbInterval.UseVisualStyleBackColor = true;
             // 
             // btnStart
             // 
@@ -174,8 +174,8 @@ namespace UniCale
             this.Controls.Add(this.lblMinute);
             this.Controls.Add(this.updSecond);
             this.Controls.Add(this.lblSecond);
-            this.Controls.Add(this.rdoKitchen);
-            this.Controls.Add(this.rdoInterval);
+            this.Controls.Add(this.rdbKitchen);
+            this.Controls.Add(this.rdbInterval);
             this.Controls.Add(this.btnStart);
             this.Controls.Add(this.btnReset);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;

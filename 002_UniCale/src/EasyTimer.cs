@@ -51,7 +51,7 @@ namespace UniCale
             timeColor = Color.FromName(color[2]);
             lblTime.BackColor = Color.FromName(color[3]);
             intervalColor = Color.FromName(color[4]);
-            rdoKitchen_CheckedChanged(sender, e);
+            rdbKitchen_CheckedChanged(sender, e);
         }
 
         /// <summary>
@@ -83,9 +83,9 @@ namespace UniCale
         /// <summary>
         /// タイマーの種類で表示色を切り替える
         /// </summary>
-        private void rdoKitchen_CheckedChanged(object sender, EventArgs e)
+        private void rdbKitchen_CheckedChanged(object sender, EventArgs e)
         {
-            lblTime.ForeColor = rdoInterval.Checked ? intervalColor : timeColor;
+            lblTime.ForeColor = rdbInterval.Checked ? intervalColor : timeColor;
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace UniCale
             }
 
             GetChime().Play();
-            if (rdoInterval.Checked)
+            if (rdbInterval.Checked && SetTime() > TimeSpan.Zero)
             {
                 // 同じ時間をもう一度、前回の終了時刻から数える
                 endTime += SetTime();
@@ -155,7 +155,7 @@ namespace UniCale
         {
             // キッチンタイマーのフラグ, WAV, インターバルタイマーのフラグ, WAV
             string[] chime = Custom.GetIniFile(Custom.Timer_Chime);
-            int mode = rdoInterval.Checked ? 2 : 0;
+            int mode = rdbInterval.Checked ? 2 : 0;
             if (chime[mode] == "1" && File.Exists(chime[mode + 1]))
                 return new SoundPlayer(chime[mode + 1]);
             return new SoundPlayer(Properties.Resources.TimeSignal);

@@ -165,7 +165,7 @@ namespace UniCale
                 if (Common.Range(year, (int)equinox[k, 0], (int)equinox[k, 1]))
                 {
                     equinoxDay = (int)Math.Floor(equinox[k, 2] + valueError * (year - revision)
-                        - Math.Floor((year - (int)equinox[k, 3]) / 4f));
+                        - Math.Truncate((year - (int)equinox[k, 3]) / 4f));
                     break;
                 }
             }

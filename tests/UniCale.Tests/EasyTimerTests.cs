@@ -40,13 +40,28 @@ public class EasyTimerTests : IDisposable
         Assert.Equal("0:00", Control<Label>("lblTime").Text);
         Assert.Equal("開始", start.Text);
 
-        Control<RadioButton>("rdoInterval").Checked = true;
+        Control<RadioButton>("rdbInterval").Checked = true;
         start.PerformClick();
         TestEnv.Pump(1400);
         Assert.Equal("停止", start.Text);
         Assert.Equal("0:01", Control<Label>("lblTime").Text);
         start.PerformClick();
         Assert.Equal("開始", start.Text);
+    }
+
+    [Fact]
+    public void IntervalSetToNothingStopsAtZero()
+    {
+        Control<NumericUpDown>("updSecond").Value = 1;
+        Control<RadioButton>("rdbInterval").Checked = true;
+        Button start = Control<Button>("btnStart");
+        start.PerformClick();
+        start.PerformClick();
+        Control<NumericUpDown>("updSecond").Value = 0;
+        start.PerformClick();
+        TestEnv.Pump(1400);
+        Assert.Equal("開始", start.Text);
+        Assert.Equal("0:00", Control<Label>("lblTime").Text);
     }
 
     [Fact]
@@ -64,7 +79,7 @@ public class EasyTimerTests : IDisposable
         Custom.PutIniFile(Custom.Timer_Chime, "1," + wav + ",0," + wav);
 
         Assert.Equal(wav, ((SoundPlayer)TestEnv.Call(timer, "GetChime")).SoundLocation);
-        Control<RadioButton>("rdoInterval").Checked = true;
+        Control<RadioButton>("rdbInterval").Checked = true;
         Assert.NotNull(((SoundPlayer)TestEnv.Call(timer, "GetChime")).Stream);
 
         Custom.PutIniFile(Custom.Timer_Chime, "0,,1," + wav + ".missing");
@@ -79,7 +94,7 @@ public class EasyTimerTests : IDisposable
         Assert.Equal(Color.Yellow.ToArgb(), Control<Label>("lblTitle").ForeColor.ToArgb());
         Assert.Equal(Color.Navy.ToArgb(), Control<Label>("lblTitle").BackColor.ToArgb());
         Assert.Equal(Color.Lime.ToArgb(), Control<Label>("lblTime").ForeColor.ToArgb());
-        Control<RadioButton>("rdoInterval").Checked = true;
+        Control<RadioButton>("rdbInterval").Checked = true;
         Assert.Equal(Color.Orange.ToArgb(), Control<Label>("lblTime").ForeColor.ToArgb());
     }
 }

@@ -18,6 +18,8 @@ public class EraTests
         Assert.Equal("令和 1年", Custom.GetEraTable(new DateTime(2019, 5, 1)));
         Assert.Equal("大化 1年", Custom.GetEraTable(new DateTime(645, 7, 17)));
         Assert.Equal("", Custom.GetEraTable(new DateTime(645, 7, 16)));
+        Assert.Equal("", Custom.GetEraTable(new DateTime(680, 1, 1)));
+        Assert.Equal("朱鳥 1年", Custom.GetEraTable(new DateTime(686, 9, 1)));
     }
 
     [Fact]
@@ -28,6 +30,7 @@ public class EraTests
 
         Custom.PutIniFile(Custom.Calendar_Era, "1");
         Assert.Equal("正平 4年", Custom.GetEraTable(date));
+        Assert.Equal("明徳 4年", Custom.GetEraTable(new DateTime(1393, 6, 1)));
     }
 
     [Fact]

@@ -54,4 +54,14 @@ public class HolidayTests
         Assert.Equal("振替休日", Holidays(2003)["11/24"]);
         Assert.Empty(Holidays(1947));
     }
+
+    [Fact]
+    public void EquinoxesBefore1980AreNotADayLate()
+    {
+        Dictionary<string, string> h1973 = Holidays(1973);
+        Assert.Equal("春分の日", h1973["3/21"]);
+        Assert.Equal("秋分の日", h1973["9/23"]);
+        Assert.Equal("振替休日", h1973["9/24"]);
+        Assert.Equal("春分の日", Holidays(1960)["3/20"]);
+    }
 }

@@ -54,6 +54,55 @@ public class SlipTests
     }
 
     [Fact]
+    public void PickListLoadsTheChosenAnniversaryAndEscapeLoadsNothing()
+    {
+        string file = @"UniSys/記念日.csv";
+        File.WriteAllText(file, "3/3,1990,2100,ひな祭り,,\n10/5,2000,2100,創立記念日,ハート,\n");
+        try
+        {
+            using (Calendar calendar = new Calendar())
+            {
+                calendar.Show();
+                TestEnv.Call(calendar, "ctmMemory_Click", null, EventArgs.Empty);
+                TextBox subject = TestEnv.Get<TextBox>(calendar, "txtSubject");
+
+                // While the modal list is open, a timer presses Escape, then picks row 1.
+                PickWhileOpen(calendar, list => TestEnv.Call(list, "CombList_KeyDown", list, new KeyEventArgs(Keys.Escape)));
+                Assert.Equal("", subject.Text);
+
+                PickWhileOpen(calendar, list =>
+                {
+                    TestEnv.Get<ListView>(list, "lsvCombList").Items[1].Selected = true;
+                    TestEnv.Call(list, "lsvCombList_Click", list, EventArgs.Empty);
+                });
+                Assert.Equal("創立記念日", subject.Text);
+                Assert.Equal(new DateTime(DateTime.Today.Year, 10, 5), TestEnv.Get<DateTimePicker>(calendar, "dtpMemory").Value.Date);
+                Assert.Equal("ハート", TestEnv.Get<Label>(calendar, "lblDesign").Tag);
+            }
+        }
+        finally
+        {
+            File.Delete(file);
+        }
+    }
+
+    static void PickWhileOpen(Calendar calendar, Action<CombList> act)
+    {
+        using (Timer timer = new Timer { Interval = 100 })
+        {
+            timer.Tick += (s, e) =>
+            {
+                CombList list = Application.OpenForms.OfType<CombList>().FirstOrDefault(f => f.Visible);
+                if (list == null) return;
+                timer.Stop();
+                act(list);
+            };
+            timer.Start();
+            TestEnv.Call(calendar, "btnSubject_Click", null, EventArgs.Empty);
+        }
+    }
+
+    [Fact]
     public void AnniversaryIsSavedAndDrawnInItsOwnMonthOnly()
     {
         string file = @"UniSys/記念日.csv";
