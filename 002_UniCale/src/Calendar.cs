@@ -772,8 +772,8 @@ namespace UniCale
 			string[] wData	= Custom.Extract (memory, rowNo, ME_Rec);
 
 			dtpMemory.Value	= DateTime.Parse (wData[0]);
-			updFirstYear.Text = wData[1];
-			updLastYear.Text = wData[2];
+			updFirstYear.Value = int.Parse (wData[1]);
+			updLastYear.Value = int.Parse (wData[2]);
 			txtSubject.Text	= wData[3];
 			// The stored design name is the resource key; an unknown name yields no image.
 			lblDesign.Image	= (Image) global::UniCale.Properties.Resources.ResourceManager.GetObject (wData[4]);

@@ -57,7 +57,7 @@ public class SlipTests
     public void PickListLoadsTheChosenAnniversaryAndEscapeLoadsNothing()
     {
         string file = @"UniSys/記念日.csv";
-        File.WriteAllText(file, "3/3,1990,2100,ひな祭り,,\n10/5,2000,2100,創立記念日,ハート,\n");
+        File.WriteAllText(file, "3/3,1990,2050,ひな祭り,,\n10/5,2000,2100,創立記念日,ハート,\n");
         try
         {
             using (Calendar calendar = new Calendar())
@@ -78,12 +78,30 @@ public class SlipTests
                 Assert.Equal("創立記念日", subject.Text);
                 Assert.Equal(new DateTime(DateTime.Today.Year, 10, 5), TestEnv.Get<DateTimePicker>(calendar, "dtpMemory").Value.Date);
                 Assert.Equal("ハート", TestEnv.Get<Label>(calendar, "lblDesign").Tag);
+                AssertYears(calendar, 2000, 2100);
+
+                // A second pick shows that record's own years.
+                PickWhileOpen(calendar, list =>
+                {
+                    TestEnv.Get<ListView>(list, "lsvCombList").Items[0].Selected = true;
+                    TestEnv.Call(list, "lsvCombList_Click", list, EventArgs.Empty);
+                });
+                Assert.Equal("ひな祭り", subject.Text);
+                AssertYears(calendar, 1990, 2050);
             }
         }
         finally
         {
             File.Delete(file);
         }
+    }
+
+    static void AssertYears(Calendar calendar, int first, int last)
+    {
+        Assert.Equal(first, TestEnv.Get<NumericUpDown>(calendar, "updFirstYear").Value);
+        Assert.Equal(last, TestEnv.Get<NumericUpDown>(calendar, "updLastYear").Value);
+        Assert.Equal(first.ToString(), TestEnv.Get<TextBox>(calendar, "txtFirstYear").Text);
+        Assert.Equal(last.ToString(), TestEnv.Get<TextBox>(calendar, "txtLastYear").Text);
     }
 
     static void PickWhileOpen(Calendar calendar, Action<CombList> act)
