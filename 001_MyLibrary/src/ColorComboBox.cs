@@ -76,7 +76,7 @@ namespace MyLibrary
 		[Category("Appearance")]
 		[Browsable(true)]
 		[Description("選択色")]
-		[DefaultValue(typeof(Color),"Black")]
+		[DefaultValue(typeof(Color),"Transparent")]
 		public Color SelectedColor
 		{
 			get{return FSelectedColor;}
@@ -102,9 +102,9 @@ namespace MyLibrary
 		//一覧の項目が選択された時の処理
 		protected override void OnSelectedIndexChanged(EventArgs e)
 		{
-			// If the selection is cleared, SelectedItem is null and the next line throws.
+			// If the selection is cleared, SelectedItem is null and the colour is Empty.
 			FSelectedBrush = (SolidBrush)this.SelectedItem;
-			FSelectedColor = FSelectedBrush.Color;
+			FSelectedColor = (FSelectedBrush != null) ? FSelectedBrush.Color : Color.Empty;
 			base.OnSelectedIndexChanged(e);
 		}
 
@@ -126,9 +126,8 @@ namespace MyLibrary
 			Recta.Width=20;
 			Recta.Height-=4;
 			g.FillRectangle(brush,Recta);
-			// The Pen and brush made here are not disposed.
-			g.DrawRectangle(new System.Drawing.Pen(e.ForeColor),Recta);
-			g.DrawString(brush.Color.Name,this.Font,new SolidBrush(e.ForeColor),e.Bounds.X+30,e.Bounds.Y+1);
+			using(System.Drawing.Pen pen = new System.Drawing.Pen(e.ForeColor)) g.DrawRectangle(pen,Recta);
+			using(SolidBrush fore = new SolidBrush(e.ForeColor)) g.DrawString(brush.Color.Name,this.Font,fore,e.Bounds.X+30,e.Bounds.Y+1);
 			base.OnDrawItem(e);
 		}
 		private void SetItemsToComboBox()

@@ -123,6 +123,8 @@ public class CombList : Form {
 		return _ShowDialog(point);
 	}
 	private void lsvCombList_Click(object sender, EventArgs e) {
+		// Enter with no row selected picks nothing and leaves the list open.
+		if(lsvCombList.SelectedItems.Count == 0) { return; }
 		this.ResultRowNo = lsvCombList.SelectedItems[0].Index;
 		this.Close();
 	}

@@ -143,7 +143,8 @@ namespace MyLibrary
 				// 再計測
 				textWidth = AdjustSize(text, target.Font).Width;
 			}
-			while ((textWidth + signWidth) > baseWidth);
+			// A control narrower than the sign leaves the sign alone.
+			while (text.Length > 0 && (textWidth + signWidth) > baseWidth);
 
 			text += SIGN;
 
@@ -323,7 +324,7 @@ namespace MyLibrary
 			}
 
 			// 引数分の「,」が検出された場合、最後の「,」を刈り取る
-			if (Common.CountString(",", buf.ToString()) >= value.Length)
+			if (value.Length > 0 && Common.CountString(",", buf.ToString()) >= value.Length)
 			{
 				buf = buf.Remove(buf.Length - 1, 1);
 			}

@@ -283,6 +283,7 @@ public class Confirm : Form {
 		txtMessage.Location      = new Point(10, 10);
 		txtMessage.Multiline     = true;
 		txtMessage.Name          = "txtMessage";
+		txtMessage.ReadOnly      = true;
 		txtMessage.Size          = new Size(500, 24);
 		txtMessage.TabIndex      = 5;
 		txtMessage.TabStop       = false;

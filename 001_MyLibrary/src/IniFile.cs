@@ -67,7 +67,9 @@ namespace MyLibrary
         public int Append(string secName, string keyName, params string[] param)
         {
             List<string> vec = new List<string>();
-            vec.AddRange(this.GetStrArray(secName, keyName));
+            if (this.GetStrValue(secName, keyName) != "") {
+                vec.AddRange(this.GetStrArray(secName, keyName));
+            }
             vec.AddRange(param);
 
             string newkeyName = String.Join(",", vec.ToArray());
@@ -129,8 +131,7 @@ namespace MyLibrary
 
         public string[] GetStrArray(string secName, string keyName, params string[] build)
         {
-            // A missing or empty key still yields one empty element, so Append on it writes a
-            // leading comma.
+            // A missing or empty key still yields one empty element; Append leaves it out.
             string[] arr = this.GetStrValue(secName, keyName).Split(new Char[] { ',' });
 
             if (build.Length > 0) {
@@ -178,7 +179,7 @@ namespace MyLibrary
             vec.AddRange(this.GetStrArray(secName, keyName));
 
             // A null param keeps the stored element at that position. Params past the stored count
-            // are appended.
+            // are appended, a null one as an empty element.
             int len = Math.Min(param.Length, vec.Count);
             for (int i = 0; i < len; i++) {
                 if (param[i] != null) {
@@ -186,7 +187,7 @@ namespace MyLibrary
                 }
             }
             for (int i = vec.Count; i < param.Length; i++) {
-                vec.Add(param[i].ToString());
+                vec.Add(Convert.ToString(param[i]));
             }
 
             string newkeyName = String.Join(",", vec.ToArray());
@@ -194,13 +195,13 @@ namespace MyLibrary
         }
 
         /// <summary>
-        /// The first build string is a comma-separated template. Stored values overwrite its
+        /// The build strings, joined by commas, are the template. Stored values overwrite its
         /// leading entries, so the result always has the template's length. Stored "1,2" with
         /// template "0,0,0" gives "1,2,0", and stored "1,2,3,4" gives "1,2,3".
         /// </summary>
         private string[] _Builder(string[] array, string[] build)
         {
-            string[] list = build[0].Split(new Char[] { ',' });
+            string[] list = String.Join(",", build).Split(new Char[] { ',' });
             int size = Math.Min(array.Length, list.Length);
             for (int i = 0; i < size; i++) {
                 list[i] = array[i];

@@ -209,17 +209,16 @@ namespace MyLibrary
 		{
 			if(Common.Range(rowNo,0,Count-1))
 				this[rowNo]=_Replace(this[rowNo],fieldNo,value);
-			// If rowNo is out of range, the indexer throws here even though the replace was
-			// skipped.
-			return this[rowNo];
+			// An out-of-range rowNo replaces nothing and returns an empty string.
+			return Common.Range(rowNo,0,Count-1) ? this[rowNo] : "";
 		}
 		public string Replace(string fndValue, int[] fndFldNo, int fieldNo, string value)
 		{
 			int ans = FindRowNo(fndValue, fndFldNo);
 			if(ans!=-1)
 				this[ans]=_Replace(this[ans],fieldNo,value);
-			// If no row matches, ans is -1 and the indexer throws.
-			return this[ans];
+			// When no row matches, ans is -1 and an empty string is returned.
+			return (ans!=-1) ? this[ans] : "";
 		}
 		//
 		public int SetCsvToList(string buffer,params int[] head)
@@ -293,8 +292,8 @@ namespace MyLibrary
 				// A newline or the end of the buffer closes the current row.
 				if(stre>=bufLen || buffer[stre]=='\n')//最後のフィールドだった場合
 				{//１行の文字列の登録をここで行う
-					// Because _TrimLast removes every trailing separator, empty fields at the end
-					// of a row are lost.
+					// _TrimLast removes only the separator appended last, so empty fields at the
+					// end of a row are kept.
 					Add(_TrimLast(buff.ToString(),innDelim.ToString()));
 					buff = buff.Remove(0,buff.Length);
 				}
@@ -329,11 +328,12 @@ namespace MyLibrary
 					//二重引用符でも囲めるよ
 					if (CharFlag = (addWork[j].IndexOf('\"') != -1))
 						addWork[j] = addWork[j].Replace("\"", "\"\"");//\"はしなきゃだめ
-					// A field is quoted if it holds a quote, a comma, a tab or CRLF, whatever the
-					// delimiter is.
+					// A field is quoted if it holds a quote, a comma, a tab, the delimiter or a line
+					// feed.
 					CharFlag = (addWork[j].IndexOf(',') != -1) ? true : CharFlag;
 					CharFlag = (addWork[j].IndexOf('\t') != -1) ? true : CharFlag;
-					CharFlag = (addWork[j].IndexOf(CRLF) != -1) ? true : CharFlag;
+					CharFlag = (addWork[j].IndexOf(delimiter) != -1) ? true : CharFlag;
+					CharFlag = (addWork[j].IndexOf('\n') != -1) ? true : CharFlag;
 					if (CharFlag)
 						addWork[j] = "\"" + addWork[j] + "\"";
 				}
@@ -375,9 +375,9 @@ namespace MyLibrary
 			{
 				MessageBox.Show(slsx.Message,"WriteStringList");
 				list = "";
+				// A failed write returns -1.
+				return -1;
 			}
-			// Returns the row count even when the write fails, so the result does not show that
-			// the write failed.
 			return Count;
 		}
 		//
@@ -485,9 +485,9 @@ namespace MyLibrary
 		}//文字列をIntにして比較する
 		int _SortInt(string X,string Y)
 		{
-			// Throws if the key field is missing or is not an integer.
-			int x = int.Parse(_Extract(X,SortKey[0])[0]);
-			int y = int.Parse(_Extract(Y,SortKey[0])[0]);
+			// A key field that is missing or not an integer counts as 0.
+			int x = Common.ConvArray(_Extract(X,SortKey[0]))[0];
+			int y = Common.ConvArray(_Extract(Y,SortKey[0]))[0];
 			int result = x.CompareTo(y);
 			if(result==0 && SortKey.Length>1)
 			{
@@ -534,19 +534,19 @@ namespace MyLibrary
 			{
 				string x = _Extract(X,SortKey[i])[0];
 				string y = _Extract(Y,SortKey[i])[0];
-				// A missing field gives null here, so this throws.
-				result = x.CompareTo(y);
+				// A missing field gives null here, which sorts before any text.
+				result = string.Compare(x, y);
 			}
 			return result;
 		}
 		string _TrimLast(string trimValue,string trimChar)
 		{
-			// An empty trimChar would make EndsWith always true, so this guard prevents an endless
-			// loop.
+			// Only one trimChar is removed, the separator appended after the last field, so empty
+			// last fields stay. An empty trimChar would make EndsWith always true.
 			if(trimChar != null && trimChar != "")
 			{
-				//空文字かnullの場合は、文字列をトリムできないので、ループが入ると抜けられない
-				while(trimValue.EndsWith(trimChar))
+				//空文字かnullの場合は、文字列をトリムできない
+				if(trimValue.EndsWith(trimChar))
 				{
 					trimValue = trimValue.Substring(0,trimValue.Length - trimChar.Length);
 				}
