@@ -771,7 +771,9 @@ namespace UniCale
 
 			string[] wData	= Custom.Extract (memory, rowNo, ME_Rec);
 
-			dtpMemory.Value	= DateTime.Parse (wData[0]);
+			// 2/29 is read in a leap year (2000) when this year has no such day.
+			DateTime wMonthDay;
+			dtpMemory.Value	= DateTime.TryParse (wData[0], out wMonthDay) ? wMonthDay : DateTime.Parse ("2000/" + wData[0]);
 			updFirstYear.Value = int.Parse (wData[1]);
 			updLastYear.Value = int.Parse (wData[2]);
 			txtSubject.Text	= wData[3];
@@ -1048,8 +1050,8 @@ namespace UniCale
 				string[] wMemory= Custom.Extract (memory, wRow[wCnt], ME_Rec);
 				int[] wYears	= Common.ConvArray (wMemory);
 				// Only records whose first-to-last year range includes the displayed year are
-				// drawn.
-				if (Common.Range (date.Year, wYears[1], wYears[2])) {
+				// drawn, and 2/29 only in a leap year.
+				if (Common.Range (date.Year, wYears[1], wYears[2]) && (wMemory[0] != "2/29" || DateTime.IsLeapYear (date.Year))) {
 					DateTime wDate	= new DateTime ();
 					Common.SetDate (ref wDate, date.Year.ToString () + "/" + wMemory[0]);
 					int wID			= GetCellNumber (wDate, wDate.Day);

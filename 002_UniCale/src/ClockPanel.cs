@@ -280,16 +280,15 @@ namespace UniCale
 
             // Only the path is painted. The DimGray background is the transparency key, so the
             // rest shows through.
-            e.Graphics.FillPath(new SolidBrush(this.fontForeColor), myPath);
+            using (SolidBrush brush = new SolidBrush(this.fontForeColor)) e.Graphics.FillPath(brush, myPath);
 
             // The fill is drawn first so the outline lies over the glyph edges.
             if (this.outLine != 0)
             {
-                e.Graphics.DrawPath(new Pen(new SolidBrush(this.fontOutline), this.outLine), myPath);
+                using (Pen pen = new Pen(this.fontOutline, this.outLine)) e.Graphics.DrawPath(pen, myPath);
             }
 
             myPath.Dispose();
-            e.Graphics.Dispose();
 
         }
     }

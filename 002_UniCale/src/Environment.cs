@@ -46,10 +46,12 @@ namespace UniCale
             // strings.
             collection = Common.Collector(this);
 
-            // Raised before any tab is loaded, because assigning a NumericUpDown Value above its
-            // Maximum throws.
-            updClockPosX.Maximum = Screen.PrimaryScreen.Bounds.Right;
-            updClockPosY.Maximum = Screen.PrimaryScreen.Bounds.Bottom;
+            // Raised to the screen size before any tab is loaded, because assigning a NumericUpDown
+            // Value above its Maximum throws.
+            updClockPosX.Maximum = updCalendarPosX.Maximum = updEasyPosX.Maximum = updStopPosX.Maximum
+                = Math.Max(updClockPosX.Maximum, Screen.PrimaryScreen.Bounds.Right);
+            updClockPosY.Maximum = updCalendarPosY.Maximum = updEasyPosY.Maximum = updStopPosY.Maximum
+                = Math.Max(updClockPosY.Maximum, Screen.PrimaryScreen.Bounds.Bottom);
 
             // SelectedIndexChanged does not fire for the tab selected at start, so the first load
             // is triggered here by hand.
@@ -348,7 +350,7 @@ namespace UniCale
 
         private void GetClockPanelTab()
         {
-            CheckState[] cs = { CheckState.Unchecked, CheckState.Indeterminate };
+            CheckState[] cs = { CheckState.Unchecked, CheckState.Checked };
             FontStyle[] fs = { FontStyle.Bold, FontStyle.Italic, FontStyle.Underline, FontStyle.Strikeout };
 
             UpdEnabled = false;
@@ -374,9 +376,8 @@ namespace UniCale
                     // | Strikeout.
                     int num = Convert.ToInt32(chk.Tag);
 
-                    // The stored flag indexes cs, so 0 gives Unchecked, 1 gives Indeterminate, and
-                    // any other value throws. CheckBox.Checked is also true for Indeterminate, so
-                    // the next line still adds the style bit.
+                    // The stored flag indexes cs, so 0 gives Unchecked, 1 gives Checked, and any
+                    // other value throws.
                     chk.CheckState = cs[Convert.ToInt32(font[num + 2])];
                     style |= (FontStyle)(chk.Checked ? fs[num] : 0);
                 }
@@ -569,11 +570,11 @@ namespace UniCale
             GraphicsPath gp = new GraphicsPath();
             gp.AddString(text, fntUniCale.Font.FontFamily, (int)fntUniCale.Font.Style, fntUniCale.Font.Size,
                                 new Point(x, y), StringFormat.GenericDefault);
-            e.Graphics.FillPath(new SolidBrush(ccbClockFore.SelectedColor), gp);
+            using (SolidBrush brush = new SolidBrush(ccbClockFore.SelectedColor)) e.Graphics.FillPath(brush, gp);
             // A width of 0 skips the outline. The fill is drawn first, so the outline sits on top
             // of it.
             if (updClockWidth.Value != 0)
-                e.Graphics.DrawPath(new Pen(new SolidBrush(ccbClockOutline.SelectedColor), (float)updClockWidth.Value), gp);
+                using (Pen pen = new Pen(ccbClockOutline.SelectedColor, (float)updClockWidth.Value)) e.Graphics.DrawPath(pen, gp);
             gp.Dispose();
 
             e.Graphics.Dispose();

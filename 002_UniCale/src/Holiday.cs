@@ -201,7 +201,7 @@ namespace UniCale
                     date = date2;
                 }
             }
-            return list.Count - last + 1;
+            return list.Count - last - 1;
         }
 
         /// <summary>

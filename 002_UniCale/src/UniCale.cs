@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Media;
 using System.Windows.Forms;
 using System.IO;
+using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using MyLibrary;
 
@@ -17,6 +18,10 @@ namespace UniCale
 
     private SoundPlayer sndPlayer;
     private int[] signal;
+
+    // GetHicon のハンドルは Icon が解放しないので、アイコンの差し替え時に解放する
+    [DllImport("USER32.DLL")]
+    private static extern bool DestroyIcon(IntPtr hIcon);
 
     /// <summary>
     /// This is the hour announced by the next chime. It starts as the hour after launch and is
@@ -73,7 +78,9 @@ namespace UniCale
       // tick.
       timTimeIcon_Tick(sender, e);
 
+      Icon icoOld = ntfUniCale.Icon;
       ntfUniCale.Icon = CreateTimeIcon(DateTime.Now);    // タイトル文字付アイコン
+      if (icoOld != null) { DestroyIcon(icoOld.Handle); icoOld.Dispose(); }
 
       Custom custom = new Custom();
       custom.SetEraTable(ERAFILE);    // 年号テーブル作成
@@ -304,7 +311,9 @@ namespace UniCale
     private void timTimeIcon_Tick(object sender, EventArgs e)
     {
       DateTime dtm = DateTime.Now;
+      Icon icoOld = ntfUniCale.Icon;
       ntfUniCale.Icon = CreateTimeIcon(dtm);
+      if (icoOld != null) { DestroyIcon(icoOld.Handle); icoOld.Dispose(); }
       int intInterval = Common.GetIntervalTime(1, 0);
       timTimeIcon.Enabled = false;
       // Timer.Interval rejects values below 1, so a non-positive result keeps the previous
@@ -334,7 +343,7 @@ namespace UniCale
         // The balloon shows during the four seconds before the hour. timTimeLag then hides and
         // re-shows the icon to clear it.
         timTimeLag.Interval = Math.Abs(TIMELAG) * 1000;
-        ntfUniCale.ShowBalloonTip(Math.Abs(TIMELAG));
+        ntfUniCale.ShowBalloonTip(Math.Abs(TIMELAG) * 1000);
         timTimeLag.Enabled = true;
       }
       SetTimeSignal();
@@ -378,7 +387,7 @@ namespace UniCale
       strTime = datNow.Hour.ToString("00") + datNow.Minute.ToString("00");
       grpTime.DrawString(strTime, fntTime, Brushes.GhostWhite, grpTime.VisibleClipBounds, strfmtTime);
       // GetHicon makes a separate icon handle, so the bitmap and drawing objects can be disposed
-      // afterwards.
+      // afterwards. The handle is destroyed when the next icon replaces this one.
       icoTime = Icon.FromHandle(bmpTime.GetHicon());
       fntTime.Dispose();
       strfmtTime.Dispose();

@@ -13,7 +13,7 @@ public class SettingsDialogTests
         EasyTimer timer = new EasyTimer();
         timer.Show();
         Assert.Equal(new Point(250, 260), timer.Location);
-        timer.Location = new Point(321, 123);
+        timer.Location = new Point(1100, 900);
 
         using (global::UniCale.Environment dialog = new global::UniCale.Environment())
         {
@@ -27,12 +27,12 @@ public class SettingsDialogTests
             TestEnv.Get<TabControl>(dialog, "tabUniCale").SelectedTab = TestEnv.Get<TabPage>(dialog, "tabEasyTimer");
             Assert.Equal(0, TestEnv.Get<NumericUpDown>(dialog, "updEasyPosX").Value);
             TestEnv.Get<Button>(dialog, "btnEasyCurPos").PerformClick();
-            Assert.Equal(321, TestEnv.Get<NumericUpDown>(dialog, "updEasyPosX").Value);
-            Assert.Equal(123, TestEnv.Get<NumericUpDown>(dialog, "updEasyPosY").Value);
+            Assert.Equal(1100, TestEnv.Get<NumericUpDown>(dialog, "updEasyPosX").Value);
+            Assert.Equal(900, TestEnv.Get<NumericUpDown>(dialog, "updEasyPosY").Value);
             TestEnv.Get<Button>(dialog, "btnSetup").PerformClick();
         }
 
         TestEnv.Call(timer, "btnExit_Click", null, System.EventArgs.Empty);
-        Assert.Equal("2,321,123,321,123,0", Custom.iniFile.GetStrValue(Custom.TIMER, Custom.POSITION));
+        Assert.Equal("2,1100,900,1100,900,0", Custom.iniFile.GetStrValue(Custom.TIMER, Custom.POSITION));
     }
 }

@@ -23,6 +23,14 @@ public class SlipTests
             clock.Show();
             Assert.Equal(3f, TestEnv.Get<float>(clock, "outLine"));
             Assert.Equal(3, TestEnv.Get<ToolStripComboBox>(clock, "ctmClockOutSize").SelectedIndex);
+
+            // Painting leaves the caller's Graphics usable.
+            using (Bitmap bmp = new Bitmap(200, 100))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                TestEnv.Call(clock, "OnPaint", new PaintEventArgs(g, new Rectangle(0, 0, 200, 100)));
+                g.FillRectangle(Brushes.Red, 0, 0, 1, 1);
+            }
         }
     }
 
@@ -66,8 +74,16 @@ public class SlipTests
                 TestEnv.Call(calendar, "ctmMemory_Click", null, EventArgs.Empty);
                 TextBox subject = TestEnv.Get<TextBox>(calendar, "txtSubject");
 
-                // While the modal list is open, a timer presses Escape, then picks row 1.
-                PickWhileOpen(calendar, list => TestEnv.Call(list, "CombList_KeyDown", list, new KeyEventArgs(Keys.Escape)));
+                // While the modal list is open, a timer presses Enter with no row selected and
+                // Escape, then picks row 1.
+                Exception enter = null;
+                PickWhileOpen(calendar, list =>
+                {
+                    try { TestEnv.Call(list, "CombList_KeyDown", list, new KeyEventArgs(Keys.Enter)); }
+                    catch (Exception ex) { enter = ex; }
+                    TestEnv.Call(list, "CombList_KeyDown", list, new KeyEventArgs(Keys.Escape));
+                });
+                Assert.Null(enter);
                 Assert.Equal("", subject.Text);
 
                 PickWhileOpen(calendar, list =>
@@ -88,6 +104,38 @@ public class SlipTests
                 });
                 Assert.Equal("ひな祭り", subject.Text);
                 AssertYears(calendar, 1990, 2050);
+            }
+        }
+        finally
+        {
+            File.Delete(file);
+        }
+    }
+
+    [Fact]
+    public void LeapDayAnniversaryLoadsAndIsDrawnOnlyInLeapYears()
+    {
+        string file = @"UniSys/記念日.csv";
+        File.WriteAllText(file, "2/29,2000,2100,閏日,ハート,\n");
+        try
+        {
+            using (Calendar calendar = new Calendar())
+            {
+                calendar.Show();
+                TestEnv.Call(calendar, "ctmMemory_Click", null, EventArgs.Empty);
+                PickWhileOpen(calendar, list =>
+                {
+                    TestEnv.Get<ListView>(list, "lsvCombList").Items[0].Selected = true;
+                    TestEnv.Call(list, "lsvCombList_Click", list, EventArgs.Empty);
+                });
+                Assert.Equal("閏日", TestEnv.Get<TextBox>(calendar, "txtSubject").Text);
+                Assert.Equal("2/29", TestEnv.Get<DateTimePicker>(calendar, "dtpMemory").Value.ToString("M/d"));
+
+                Label[] cells = TestEnv.Get<Label[]>(calendar, "lblCalDay");
+                TestEnv.Call(calendar, "SetCalendar", new DateTime(2027, 2, 1));
+                Assert.DoesNotContain(cells, c => c.Image != null);
+                TestEnv.Call(calendar, "SetCalendar", new DateTime(2028, 2, 1));
+                Assert.Equal("29", cells.Single(c => c.Image != null).Text);
             }
         }
         finally
