@@ -67,8 +67,9 @@ namespace MyLibrary
         public int Append(string secName, string keyName, params string[] param)
         {
             List<string> vec = new List<string>();
-            if (this.GetStrValue(secName, keyName) != "") {
-                vec.AddRange(this.GetStrArray(secName, keyName));
+            string[] stored = this.GetStrArray(secName, keyName);
+            if (stored.Length > 1 || stored[0] != "") {
+                vec.AddRange(stored);
             }
             vec.AddRange(param);
 

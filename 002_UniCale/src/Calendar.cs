@@ -1050,10 +1050,11 @@ namespace UniCale
 				string[] wMemory= Custom.Extract (memory, wRow[wCnt], ME_Rec);
 				int[] wYears	= Common.ConvArray (wMemory);
 				// Only records whose first-to-last year range includes the displayed year are
-				// drawn, and 2/29 only in a leap year.
-				if (Common.Range (date.Year, wYears[1], wYears[2]) && (wMemory[0] != "2/29" || DateTime.IsLeapYear (date.Year))) {
+				// drawn, and only when the day exists in that year (2/29).
+				if (Common.Range (date.Year, wYears[1], wYears[2])) {
 					DateTime wDate	= new DateTime ();
-					Common.SetDate (ref wDate, date.Year.ToString () + "/" + wMemory[0]);
+					if (!Common.SetDate (ref wDate, date.Year.ToString () + "/" + wMemory[0]))
+						continue;
 					int wID			= GetCellNumber (wDate, wDate.Day);
 					// 表示物を登録
 					lblCalDay[wID].Image		= (Image) global::UniCale.Properties.Resources.ResourceManager.GetObject (wMemory[4]);

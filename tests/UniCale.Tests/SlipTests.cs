@@ -86,22 +86,14 @@ public class SlipTests
                 Assert.Null(enter);
                 Assert.Equal("", subject.Text);
 
-                PickWhileOpen(calendar, list =>
-                {
-                    TestEnv.Get<ListView>(list, "lsvCombList").Items[1].Selected = true;
-                    TestEnv.Call(list, "lsvCombList_Click", list, EventArgs.Empty);
-                });
+                PickRow(calendar, 1);
                 Assert.Equal("創立記念日", subject.Text);
                 Assert.Equal(new DateTime(DateTime.Today.Year, 10, 5), TestEnv.Get<DateTimePicker>(calendar, "dtpMemory").Value.Date);
                 Assert.Equal("ハート", TestEnv.Get<Label>(calendar, "lblDesign").Tag);
                 AssertYears(calendar, 2000, 2100);
 
                 // A second pick shows that record's own years.
-                PickWhileOpen(calendar, list =>
-                {
-                    TestEnv.Get<ListView>(list, "lsvCombList").Items[0].Selected = true;
-                    TestEnv.Call(list, "lsvCombList_Click", list, EventArgs.Empty);
-                });
+                PickRow(calendar, 0);
                 Assert.Equal("ひな祭り", subject.Text);
                 AssertYears(calendar, 1990, 2050);
             }
@@ -123,11 +115,7 @@ public class SlipTests
             {
                 calendar.Show();
                 TestEnv.Call(calendar, "ctmMemory_Click", null, EventArgs.Empty);
-                PickWhileOpen(calendar, list =>
-                {
-                    TestEnv.Get<ListView>(list, "lsvCombList").Items[0].Selected = true;
-                    TestEnv.Call(list, "lsvCombList_Click", list, EventArgs.Empty);
-                });
+                PickRow(calendar, 0);
                 Assert.Equal("閏日", TestEnv.Get<TextBox>(calendar, "txtSubject").Text);
                 Assert.Equal("2/29", TestEnv.Get<DateTimePicker>(calendar, "dtpMemory").Value.ToString("M/d"));
 
@@ -150,6 +138,15 @@ public class SlipTests
         Assert.Equal(last, TestEnv.Get<NumericUpDown>(calendar, "updLastYear").Value);
         Assert.Equal(first.ToString(), TestEnv.Get<TextBox>(calendar, "txtFirstYear").Text);
         Assert.Equal(last.ToString(), TestEnv.Get<TextBox>(calendar, "txtLastYear").Text);
+    }
+
+    static void PickRow(Calendar calendar, int row)
+    {
+        PickWhileOpen(calendar, list =>
+        {
+            TestEnv.Get<ListView>(list, "lsvCombList").Items[row].Selected = true;
+            TestEnv.Call(list, "lsvCombList_Click", list, EventArgs.Empty);
+        });
     }
 
     static void PickWhileOpen(Calendar calendar, Action<CombList> act)
