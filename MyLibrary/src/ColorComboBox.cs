@@ -141,7 +141,7 @@ namespace MyLibrary
 
 			for (int idx = 0 ; idx < propInfo.Length ; ++idx)
 			{
-                Items.Add((SolidBrush)propInfo[idx].GetValue(null, null));
+                Items.Add(propInfo[idx].GetValue(null, null));
 			}
 		}
 	}

@@ -33,10 +33,10 @@ public class CombList : Form {
 	public int Add(StringList list, params object[] pm) {
 		List<int> flds = new List<int>();
 		// A true bool skips row 0, treating it as a header row.
-		bool topRaw = false;
+		bool topRowHdr = false;
 		for(int i = 0; i < pm.Length; i++) {
 			if(pm[i] is int) { flds.Add((int)pm[i]); }
-			else if(pm[i] is bool) { topRaw = (bool)pm[i]; }
+			else if(pm[i] is bool) { topRowHdr = (bool)pm[i]; }
 		}
 		int[] no = flds.ToArray();
 		// -1は全カラムの意味
@@ -45,7 +45,7 @@ public class CombList : Form {
 			int[] fs = { Common.CountString("\0", list[0]) + 1, 0 };
 			no       = Common.ArrayBuilder(fs);
 		}
-		for(int i = topRaw ? 1 : 0; i < list.Count; i++) {
+		for(int i = topRowHdr ? 1 : 0; i < list.Count; i++) {
 			string[] param = list.Extract(i, no);
 			// Rows that extract to no fields are skipped.
 			if(param.Length > 0) {

@@ -56,7 +56,7 @@ namespace MyLibrary
 			Rectangle screenSize = Screen.PrimaryScreen.Bounds;	// 画面領域
 
 			screenHeight = screenSize.Height;
-			screenWidth = Screen.PrimaryScreen.Bounds.Width;
+			screenWidth = screenSize.Width;
 
 			// X座標が画面幅に収まるよう位置を変更
 			if (Common.Range(left, 0, screenWidth) == false)
@@ -627,7 +627,7 @@ namespace MyLibrary
 		{
 			// Counts plain 7-day blocks from the 1st, not calendar weeks: days 1 to 7 are week 1,
 			// day 8 is week 2.
-			int week = (int)date.Day / 7;
+			int week = date.Day / 7;
 
 			if (date.Day % 7 != 0)
 			{

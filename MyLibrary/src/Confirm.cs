@@ -161,7 +161,7 @@ public class Confirm : Form {
 	}
 	private void SetButton(Button button, object[] type) {
 		button.Text = type[0].ToString();
-		button.Tag  = (DialogResult)type[1];
+		button.Tag  = type[1];
 	}
 	private void SetLayout(Confirm confirm) {
 		// Enabled serves as the flag that an icon was given.

@@ -73,8 +73,8 @@ namespace MyLibrary
             }
             vec.AddRange(param);
 
-            string newkeyName = String.Join(",", vec.ToArray());
-            return this.PutStrValue(secName, keyName, newkeyName);
+            string newValue = String.Join(",", vec.ToArray());
+            return this.PutStrValue(secName, keyName, newValue);
         }
 
         public int[] GetIntArray(string secName, string keyName, params int[] build)
@@ -191,8 +191,8 @@ namespace MyLibrary
                 vec.Add(Convert.ToString(param[i]));
             }
 
-            string newkeyName = String.Join(",", vec.ToArray());
-            return this.PutStrValue(secName, keyName, newkeyName);
+            string newValue = String.Join(",", vec.ToArray());
+            return this.PutStrValue(secName, keyName, newValue);
         }
 
         /// <summary>
