@@ -29,8 +29,8 @@ namespace UniCale
             this.ctmExit = new System.Windows.Forms.ToolStripMenuItem();
             this.ctmClock = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.cmtClockForeColor = new System.Windows.Forms.ToolStripMenuItem();
-            this.cmtClockOutColor = new System.Windows.Forms.ToolStripMenuItem();
+            this.ctmClockForeColor = new System.Windows.Forms.ToolStripMenuItem();
+            this.ctmClockOutColor = new System.Windows.Forms.ToolStripMenuItem();
             this.ctmClockOutSize = new System.Windows.Forms.ToolStripComboBox();
             this.fntClock = new System.Windows.Forms.FontDialog();
             this.clrClock = new System.Windows.Forms.ColorDialog();
@@ -65,8 +65,8 @@ namespace UniCale
             this.ctmClock.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ctmClockFont,
             this.toolStripSeparator2,
-            this.cmtClockForeColor,
-            this.cmtClockOutColor,
+            this.ctmClockForeColor,
+            this.ctmClockOutColor,
             this.ctmClockOutSize,
             this.toolStripSeparator1,
             this.ctmExit});
@@ -78,19 +78,19 @@ namespace UniCale
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(175, 6);
             // 
-            // cmtClockForeColor
+            // ctmClockForeColor
             // 
-            this.cmtClockForeColor.Name = "cmtClockForeColor";
-            this.cmtClockForeColor.Size = new System.Drawing.Size(178, 22);
-            this.cmtClockForeColor.Text = "文字の色(&C)";
-            this.cmtClockForeColor.Click += new System.EventHandler(this.cmtClockForeColor_Click);
+            this.ctmClockForeColor.Name = "ctmClockForeColor";
+            this.ctmClockForeColor.Size = new System.Drawing.Size(178, 22);
+            this.ctmClockForeColor.Text = "文字の色(&C)";
+            this.ctmClockForeColor.Click += new System.EventHandler(this.ctmClockForeColor_Click);
             // 
-            // cmtClockOutColor
+            // ctmClockOutColor
             // 
-            this.cmtClockOutColor.Name = "cmtClockOutColor";
-            this.cmtClockOutColor.Size = new System.Drawing.Size(178, 22);
-            this.cmtClockOutColor.Text = "縁取りの色(&O)";
-            this.cmtClockOutColor.Click += new System.EventHandler(this.cmtClockOutColor_Click);
+            this.ctmClockOutColor.Name = "ctmClockOutColor";
+            this.ctmClockOutColor.Size = new System.Drawing.Size(178, 22);
+            this.ctmClockOutColor.Text = "縁取りの色(&O)";
+            this.ctmClockOutColor.Click += new System.EventHandler(this.ctmClockOutColor_Click);
             // 
             // ctmClockOutSize
             // 
@@ -157,8 +157,8 @@ namespace UniCale
         private System.Windows.Forms.ToolStripMenuItem ctmExit;
         private System.Windows.Forms.ContextMenuStrip ctmClock;
         private System.Windows.Forms.FontDialog fntClock;
-        private System.Windows.Forms.ToolStripMenuItem cmtClockForeColor;
-        private System.Windows.Forms.ToolStripMenuItem cmtClockOutColor;
+        private System.Windows.Forms.ToolStripMenuItem ctmClockForeColor;
+        private System.Windows.Forms.ToolStripMenuItem ctmClockOutColor;
         private System.Windows.Forms.ToolStripComboBox ctmClockOutSize;
         private System.Windows.Forms.ColorDialog clrClock;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;

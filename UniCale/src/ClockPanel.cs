@@ -53,43 +53,43 @@ namespace UniCale
             // Only "1" turns a flag on.
             string[] buf = Custom.GetIniFile(Custom.Clock_Font);
 
-            var f = new FontFamily(buf[0]);
+            var family = new FontFamily(buf[0]);
 
             // Parsed with the current culture. A non-numeric size throws here.
-            var z = Convert.ToSingle(buf[1]);
+            var size = Convert.ToSingle(buf[1]);
 
-            FontStyle s = FontStyle.Regular;
+            FontStyle style = FontStyle.Regular;
 
             if (buf[2] == "1")
             {
-                s |= FontStyle.Bold;
+                style |= FontStyle.Bold;
             }
 
             if (buf[3] == "1")
             {
-                s |= FontStyle.Italic;
+                style |= FontStyle.Italic;
             }
 
             if (buf[4] == "1")
             {
-                s |= FontStyle.Underline;
+                style |= FontStyle.Underline;
             }
 
             if (buf[5] == "1")
             {
-                s |= FontStyle.Strikeout;
+                style |= FontStyle.Strikeout;
             }
 
-            this.fntClock.Font = new Font(f, z, s);
+            this.fntClock.Font = new Font(family, size, style);
 
-            string[] ret1 = Custom.GetIniFile(Custom.Clock_Color);
+            string[] color = Custom.GetIniFile(Custom.Clock_Color);
 
             // Colours are stored by name: fore colour first, then outline colour.
-            this.fontForeColor = Color.FromName(ret1[0]);
+            this.fontForeColor = Color.FromName(color[0]);
 
-            this.fontOutline = Color.FromName(ret1[1]);
+            this.fontOutline = Color.FromName(color[1]);
 
-            this.outLine = Convert.ToSingle(ret1[2]);
+            this.outLine = Convert.ToSingle(color[2]);
 
             // The outline width equals the menu index: 0 means none, 1 to 5 are widths. An index
             // outside 0..5 throws.
@@ -187,7 +187,7 @@ namespace UniCale
         }
 
         //「文字の色」メニュー
-        private void cmtClockForeColor_Click(object sender, EventArgs e)
+        private void ctmClockForeColor_Click(object sender, EventArgs e)
         {
             this.clrClock.Color = this.fontForeColor;
 
@@ -200,7 +200,7 @@ namespace UniCale
         }
 
         //「縁取りの色」メニュー
-        private void cmtClockOutColor_Click(object sender, EventArgs e)
+        private void ctmClockOutColor_Click(object sender, EventArgs e)
         {
             this.clrClock.Color = this.fontOutline;
 
