@@ -23,7 +23,7 @@ namespace UniCale
 		/// </summary>
 		const int MAXCELL	= 42;
 		/// <summary>
-		/// This format also serves as the month identity compared by SyncCalender.
+		/// This format also serves as the month identity compared by SyncCalendar.
 		/// </summary>
 		const string TITLE		= "yyyy年MM月";
 		/// <summary>
@@ -127,7 +127,7 @@ namespace UniCale
 			int wLeft	= lblHeader.Left + 2;
 			int wTop	= lblHeader.Top + lblHeader.Height + 4;
 
-			for (int wCnt = 0; wCnt < 7; wCnt++) {
+			for (int wCnt = 0; wCnt < WEEK; wCnt++) {
 				lblCalWeek[wCnt]				= new Label ();
 				Label wlbl						= lblCalWeek[wCnt];
 				wlbl.Font						= lblWeekday.Font;
@@ -149,10 +149,10 @@ namespace UniCale
 			int wHeight	= lblWeekday.Height + 2;
 			wTop		= lblCalWeek[0].Top + lblCalWeek[0].Height + 2;
 
-			for (int wRow = 0; wRow < 6; wRow++) {
-				for (int wCol = 0; wCol < 7; wCol++) {
+			for (int wRow = 0; wRow < MAXCELL / WEEK; wRow++) {
+				for (int wCol = 0; wCol < WEEK; wCol++) {
 					// Six rows of seven fill exactly MAXCELL cells, with column 0 as Sunday.
-					int wNo							= wRow * 7 + wCol;
+					int wNo							= wRow * WEEK + wCol;
 					lblCalDay[wNo]					= new Label ();
 					Label wlbl						= lblCalDay[wNo];
 					// The click handler reads TabIndex back as the cell index, so it must stay
@@ -324,9 +324,9 @@ namespace UniCale
 
 			string wPrompt		= "日数を入力してください\n" +
 			                     "今を起点に指定日数後(前)の日付を求めます";
-			string wTitle		= "";
-			string wDefault		= " 今から何日後(前)は";
-			if (Confirm.Replay (wPrompt, wTitle, wDefault, Confirm.Question) == DialogResult.OK) {
+			string wDefault		= "";
+			string wTitle		= " 今から何日後(前)は";
+			if (Confirm.Replay (wPrompt, wDefault, wTitle, Confirm.Question) == DialogResult.OK) {
 				// A negative count goes backwards. AddDate only checks that the result stays in
 				// range; the board receives the count and the start date, not the computed date.
 				if (Int32.TryParse (Confirm.InputText, out int wValue)) {
@@ -357,18 +357,18 @@ namespace UniCale
 		private void ctmDateSlip_Click (object sender, EventArgs e) {
 
 			string wPrompt		= "移動先の年/月/日を入力してください";
-			string wTitle;
+			string wInput;
 			string wDefault		= DateTime.Today.ToShortDateString ();
 			if (Confirm.Replay (wPrompt, wDefault, " 移動先の入力", Confirm.Question) == DialogResult.OK) {
 				// A trailing slash is trimmed so input such as "2024/" can still reach the
 				// year-only rule.
-				wTitle = Confirm.InputText.TrimEnd ('/');
+				wInput = Confirm.InputText.TrimEnd ('/');
 				// TryParse writes into calendar even when it fails, so both fallback branches
 				// reassign it. Input of 1 to 4 digits jumps to January 1 of that year; anything
 				// else returns to today.
-				if (!DateTime.TryParse (wTitle, out calendar)) {
-					if (Regex.IsMatch (wTitle, "^\\d{1,4}$")) {
-						Common.SetDate (ref calendar, Convert.ToInt32 (wTitle), 1, 1);
+				if (!DateTime.TryParse (wInput, out calendar)) {
+					if (Regex.IsMatch (wInput, "^\\d{1,4}$")) {
+						Common.SetDate (ref calendar, Convert.ToInt32 (wInput), 1, 1);
 					}
 					else {
 						calendar = DateTime.Today;
@@ -656,10 +656,10 @@ namespace UniCale
 		// 入力フォーカス制御
 		private void updFirstYear_Enter (object sender, EventArgs e) {
 
-			NumericUpDown wCombo	= sender as NumericUpDown;
+			NumericUpDown wUpDown	= sender as NumericUpDown;
 			// The Tag names the text box laid over this spin box, and focus moves there so the
 			// year is typed in the box.
-			string wKey				= wCombo.Tag.ToString ();
+			string wKey				= wUpDown.Tag.ToString ();
 			((TextBox) collection[wKey]).Focus ();
 		}
 
@@ -671,18 +671,18 @@ namespace UniCale
 			Int32.TryParse (wText.Text, out wValue);
 			// The Tag names the spin box behind this text box. Unparseable text leaves wValue at
 			// 0, which fails the range check.
-			NumericUpDown wCombo= (NumericUpDown) collection[wText.Tag.ToString ()];
-			if (!Common.Range (wValue, (int) wCombo.Minimum, (int) wCombo.Maximum)) {
+			NumericUpDown wUpDown= (NumericUpDown) collection[wText.Tag.ToString ()];
+			if (!Common.Range (wValue, (int) wUpDown.Minimum, (int) wUpDown.Maximum)) {
 				// The years in this message repeat the spin boxes' Minimum and Maximum and must
 				// follow any change to them.
 				string wMessage		= "期間 (1873～2150年) に誤りがあります\n再度入力してください";
 				Confirm.Message (wMessage, " 記念日の期間入力", Confirm.Warning);
-				wText.Text			= wCombo.Value.ToString ();
+				wText.Text			= wUpDown.Value.ToString ();
 				wText.SelectAll ();
 				wText.Focus ();
 			}
 			else {
-				wCombo.Value		= (decimal) wValue;
+				wUpDown.Value		= wValue;
 			}
 		}
 
@@ -708,10 +708,10 @@ namespace UniCale
 		// 連動処理
 		private void updFirstYear_ValueChanged (object sender, EventArgs e) {
 
-			NumericUpDown wCombo	= sender as NumericUpDown;
+			NumericUpDown wUpDown	= sender as NumericUpDown;
 			// Keeps the overlay text box showing the spin box value.
-			string wKey				= wCombo.Tag.ToString ();
-			((TextBox) collection[wKey]).Text = wCombo.Value.ToString ();
+			string wKey				= wUpDown.Tag.ToString ();
+			((TextBox) collection[wKey]).Text = wUpDown.Value.ToString ();
 
 			// 包含チェック
 			new Custom().SetIncrement (sender);
@@ -897,7 +897,7 @@ namespace UniCale
 			// Within the same month only the border and the era label change. Crossing into
 			// another month redraws the whole grid through SetCalendar, which also places the
 			// border.
-			if (SyncCalender (wDate)) {
+			if (SyncCalendar (wDate)) {
 				// 移動先セルの背景色を変更
 				lblCalDay[newCell].BorderStyle = BorderStyle.FixedSingle;
 				// 和年号をセット
@@ -920,13 +920,13 @@ namespace UniCale
 			DataRow wrw			= Custom.EraTable.Rows.Find (wNow);
 			if (wrw != null) {
 				int wNext		= Custom.EraTable.Rows.IndexOf (wrw);
-				Button Button	= sender as Button;
-				wNext			+= Convert.ToInt32 (Button.Tag);
+				Button wButton	= sender as Button;
+				wNext			+= Convert.ToInt32 (wButton.Tag);
 				// Stepping past the first or last era does nothing.
 				if (wNext >= 0 && wNext < Custom.EraTable.Rows.Count) {
 					// The jump lands on the date held in column 0 of the neighbouring row.
-					string wAoj	= Custom.EraTable.Rows[wNext].ItemArray[0].ToString ();
-					Common.SetDate (ref calendar, wAoj);
+					string wFirst	= Custom.EraTable.Rows[wNext].ItemArray[0].ToString ();
+					Common.SetDate (ref calendar, wFirst);
 					SetCalendar (calendar);
 				}
 			}
@@ -935,9 +935,9 @@ namespace UniCale
 		// 月移動ボタンクリック時の処理
 		private void NextMonth (object sender) {
 
-			Button Button		= sender as Button;
+			Button wButton		= sender as Button;
 			// Tag is "1" or "-1" and gives the direction.
-			int wMonth			= Convert.ToInt32 (Button.Tag);
+			int wMonth			= Convert.ToInt32 (wButton.Tag);
 			// Only an exact modifier counts: Ctrl moves 3 months, Shift 6, and Ctrl+Shift together
 			// falls back to 1.
 			if (ModifierKeys == Keys.Control)
@@ -952,8 +952,8 @@ namespace UniCale
 		// 年移動ボタンクリック時の処理
 		private void NextYear (object sender) {
 
-			Button Button		= sender as Button;
-			int wYear			= Convert.ToInt32 (Button.Tag);
+			Button wButton		= sender as Button;
+			int wYear			= Convert.ToInt32 (wButton.Tag);
 			// Ctrl moves 10 years, Shift 100, and both together 1.
 			if (ModifierKeys == Keys.Control)
 				wYear			*= 10;
@@ -1088,7 +1088,7 @@ namespace UniCale
 			calendar						= date;
 
 			// 本日表示
-			if (SyncCalender (DateTime.Today)) {
+			if (SyncCalendar (DateTime.Today)) {
 				int wBack						= wStart + DateTime.Today.Day - 1;
 				lblCalDay[wBack].BackColor		= lblHoliday.BackColor;
 			}
@@ -1165,7 +1165,7 @@ namespace UniCale
 		}
 
 		// コントロールを同期
-		private bool SyncCalender (DateTime newDate) {
+		private bool SyncCalendar (DateTime newDate) {
 
 			// The header text doubles as the identity of the displayed month. Callers rely on
 			// lblHeader.Text having been set for the month they are working with.
