@@ -224,9 +224,7 @@ namespace UniCale
         /// </summary>
         public static string[] GetIniFile(string[] value)
         {
-            string section = value[0], key = value[1];
-            string[] strArray = { value[2] };
-            return iniFile.GetStrArray(section, key, strArray);
+            return iniFile.GetStrArray(value[0], value[1], value[2]);
         }
         /// <summary>
         /// Rows are sorted by first year, and a period is added only when it differs from the
@@ -258,7 +256,7 @@ namespace UniCale
             System.Collections.Generic.List<bool> logic = new System.Collections.Generic.List<bool>();
             for (int i = 0; i < value.Length; i++)
             {
-                logic.Add(value[i] == "1" ? true : false);
+                logic.Add(value[i] == "1");
             }
             return logic.ToArray();
         }

@@ -554,11 +554,11 @@ namespace UniCale
         /// disposes e.Graphics itself, so callers must pass a Graphics created just for this call,
         /// as btnClockPaint_Click does, and never one from a real Paint event.
         /// </summary>
-        private void PaintClockPanel(Control targer, PaintEventArgs e)
+        private void PaintClockPanel(Control target, PaintEventArgs e)
         {
             string text = DateTime.Now.ToShortTimeString();
             Size size = TextRenderer.MeasureText(text, fntUniCale.Font);
-            int x = (targer.Width - size.Width) / 2, y = (targer.Height - size.Height) / 2;
+            int x = (target.Width - size.Width) / 2, y = (target.Height - size.Height) / 2;
 
             e.Graphics.Clear(Color.WhiteSmoke);
 

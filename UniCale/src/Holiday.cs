@@ -59,12 +59,12 @@ namespace UniCale
                 }
                 list.Sort();
 
-                int v = VernalEquinoxDay(ref list, year);   //春分
-                int a = AutumnalEquinoxDay(ref list, year); //秋分
+                VernalEquinoxDay(ref list, year);   //春分
+                AutumnalEquinoxDay(ref list, year); //秋分
                 list.Sort();
 
-                int n = NationalHoliday(ref list, year);    //会期中に挟まれた祝日の取得
-                int c = CompensatoryHoliday(ref list, year);    //振替休日の設定
+                NationalHoliday(ref list, year);    //会期中に挟まれた祝日の取得
+                CompensatoryHoliday(ref list, year);    //振替休日の設定
                 list.Sort();
             }
             return list;
@@ -179,12 +179,12 @@ namespace UniCale
         private int NationalHoliday(ref StringList list, int year)
         {
             //	国民の休日設定
-            int[,] wasHere = { { 1988,lastYear } };
-            int next, last, i, k;
+            int[,] national = { { 1988,lastYear } };
+            int last, i;
             DateTime date, date2;
 
             last = list.Count - 1;
-            if (Common.Range(year, wasHere[0, 0], wasHere[0, 1]))
+            if (Common.Range(year, national[0, 0], national[0, 1]))
             {
                 date = list.GetListDate(0);
                 for (i = 1; i < last; i++)

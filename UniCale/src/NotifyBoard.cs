@@ -37,7 +37,7 @@ namespace UniCale
             // Gray pixels, the back color and the TransparencyKey all share one color, so those
             // areas become see-through and the board takes the image's outline.
             bmp.MakeTransparent(Color.Gray);
-            BackgroundImage = (Image)bmp;
+            BackgroundImage = bmp;
             BackColor = Color.Gray;
             DoubleBuffered = false;
 
@@ -150,7 +150,7 @@ namespace UniCale
             string title = str[intDay, 0];
             title = title.Replace("<$Event>", events[1]);
             tipNotifyBoard.SetToolTip(grpEventDay, title);
-            grpEventDay.Text = Common.AdjustString(grpEventDay, title); ;
+            grpEventDay.Text = Common.AdjustString(grpEventDay, title);
             lblEventNote.Text = str[intDay, 1];
             lblEventMemo.Text = str[intDay, 2];
             lblEventDays.Text = spanDays;
@@ -175,11 +175,9 @@ namespace UniCale
             
             object[] arrObj = (object[])notify;
             int passDay = Convert.ToInt32(arrObj[0]);
-            DateTime date = (DateTime)(arrObj[1]);
+            DateTime date = (DateTime)arrObj[1];
             
-            // arrObj[0] must be a boxed int, because this cast unboxes and throws for any other
-            // type.
-            DateTime afterDay = date.AddDays((int)(arrObj[0]));
+            DateTime afterDay = date.AddDays(passDay);
             // A negative day count picks row 0 ("before"), while zero or more picks row 1
             // ("after").
             int intDay = (afterDay.CompareTo(date) == -1) ? 0 : 1;

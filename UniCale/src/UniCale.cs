@@ -327,7 +327,7 @@ namespace UniCale
     /// </summary>
     private void timTimeSignal_Tick(object sender, EventArgs e)
     {
-      int intHour = Convert.ToInt32(strMsgTime.ToString());
+      int intHour = Convert.ToInt32(strMsgTime);
 
       // The chime plays unless signal[1] is nonzero and the hour falls within signal[2]..signal[3]
       // inclusive, a span that may run past midnight (22..6). The next signal is scheduled either
@@ -402,13 +402,13 @@ namespace UniCale
     /// </summary>
     private void SetTimeSignal()
     {
-      DateTime lngTicksNow;         // シグナル待ち時間用
+      DateTime dtmNow;         // シグナル待ち時間用
 
-      lngTicksNow = DateTime.Now;
+      dtmNow = DateTime.Now;
       // Adding the four seconds first keeps a call made at the moment of firing (10:59:56) from
       // choosing the same hour again; it moves on to 11:59:56. The interval therefore always stays
       // between about one second and one hour.
-      DateTime tmpForLag = lngTicksNow.AddSeconds(Math.Abs(TIMELAG));
+      DateTime tmpForLag = dtmNow.AddSeconds(Math.Abs(TIMELAG));
       DateTime tmpForMsg = tmpForLag.AddHours(1);
       strMsgTime = tmpForMsg.Hour.ToString();
       // Targets four seconds before the next hour. At 10:30:00 the lag gives 10:30:04, the message
@@ -416,7 +416,7 @@ namespace UniCale
       // 1,796,000 ms.
       DateTime tmpForSec = tmpForMsg.AddSeconds(-((tmpForMsg.Minute * 60) + tmpForMsg.Second) + TIMELAG);
       timTimeSignal.Enabled = false;
-      timTimeSignal.Interval = (int)tmpForSec.Subtract(lngTicksNow).TotalMilliseconds;
+      timTimeSignal.Interval = (int)tmpForSec.Subtract(dtmNow).TotalMilliseconds;
       timTimeSignal.Enabled = true;
     }
   }
