@@ -7,9 +7,9 @@ using MyLibrary;
 using UniCale;
 using Xunit;
 
-public class SlipTests
+public class PanelTests
 {
-    public SlipTests()
+    public PanelTests()
     {
         TestEnv.Reset();
     }
