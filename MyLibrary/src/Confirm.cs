@@ -189,19 +189,19 @@ public class Confirm : Form {
 		int rows     = 0;
 		// The text box only breaks lines on CRLF.
 		confirm.txtMessage.Text = message.Replace("\n", "\r\n");
-		int[] ptr = new int[confirm.txtMessage.Lines.Length];
-		for(int i = 0; i < ptr.Length; i++) {
-			ptr[i] = Common.AdjustSize(confirm.txtMessage.Lines[i], confirm.txtMessage.Font).Width;
-			maxWidth = Math.Max(maxWidth, ptr[i]);
+		int[] widths = new int[confirm.txtMessage.Lines.Length];
+		for(int i = 0; i < widths.Length; i++) {
+			widths[i] = Common.AdjustSize(confirm.txtMessage.Lines[i], confirm.txtMessage.Font).Width;
+			maxWidth = Math.Max(maxWidth, widths[i]);
 		}
 		maxWidth = Math.Min(TextSize.Height, maxWidth);
 		maxWidth = Math.Max(TextSize.Width,  maxWidth);
 		// 行数の計算
-		for(int i = 0; i < ptr.Length; i++) {
+		for(int i = 0; i < widths.Length; i++) {
 			// Each line counts as its width divided by maxWidth, rounded up, and an empty line
 			// counts as 1; widths 250, 0 and 800 with maxWidth 300 give 1+1+3 = 5 rows.
-			rows += (ptr[i]/maxWidth);
-			if(ptr[i] % maxWidth != 0 || ptr[i] == 0) {
+			rows += (widths[i]/maxWidth);
+			if(widths[i] % maxWidth != 0 || widths[i] == 0) {
 				rows++;
 			}
 		}
@@ -215,7 +215,7 @@ public class Confirm : Form {
 		int metric = Common.AdjustSize(confirm.txtMessage.Text, confirm.txtMessage.Font).Height;
 		// Height of one line, from the whole text height over the line count; Max guards an empty
 		// message.
-		metric    /= Math.Max(ptr.Length, 1);
+		metric    /= Math.Max(widths.Length, 1);
 		//--計算した結果セット
 		Size minSize = new Size(maxWidth, rows * metric);
 		confirm.txtMessage.Size = minSize;

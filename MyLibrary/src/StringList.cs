@@ -226,7 +226,7 @@ namespace MyLibrary
 			StringBuilder buff = new StringBuilder();//Appendの操作性にすぐれ
 			int strs = 0;//文字列開始位置格納用
 			int stre = 0;//文字列終了位置格納用
-			string DelimChar = "";
+			string fieldValue = "";
 
 			// Leading and trailing CR/LF are removed so that a final newline does not produce an
 			// empty last row.
@@ -261,8 +261,8 @@ namespace MyLibrary
 						//是非二重になっている場合２文字スキップして次のトークンの検索を行う
 						stre++;
 					}
-					DelimChar = buffer.Substring(strs, stre - strs + 1);
-					DelimChar = DelimChar.Substring(1, DelimChar.Length - 2).Replace("\"\"", "\"");
+					fieldValue = buffer.Substring(strs, stre - strs + 1);
+					fieldValue = fieldValue.Substring(1, fieldValue.Length - 2).Replace("\"\"", "\"");
 					//（上と下の処理の違いは終端文字の有無のみ）
 					//ここで、文字列変数の Substring() メソッドを使って、文字列を取りだします。
 					//構文：XXX.SubString(開始位置、[文字数])
@@ -283,12 +283,12 @@ namespace MyLibrary
 					{//区切り文字を検索
 						stre++;
 					}
-					DelimChar = buffer.Substring(strs, stre - strs);
+					fieldValue = buffer.Substring(strs, stre - strs);
 					// Only the trailing space is trimmed here; any CR left before the LF is
 					// removed together with it.
-					DelimChar = DelimChar.TrimEnd();
+					fieldValue = fieldValue.TrimEnd();
 				}
-				buff.Append(DelimChar + innDelim);//追記を行う
+				buff.Append(fieldValue + innDelim);//追記を行う
 				// A newline or the end of the buffer closes the current row.
 				if(stre>=bufLen || buffer[stre]=='\n')//最後のフィールドだった場合
 				{//１行の文字列の登録をここで行う
