@@ -78,9 +78,7 @@ namespace UniCale
       // tick.
       timTimeIcon_Tick(sender, e);
 
-      Icon icoOld = ntfUniCale.Icon;
-      ntfUniCale.Icon = CreateTimeIcon(DateTime.Now);    // タイトル文字付アイコン
-      if (icoOld != null) { DestroyIcon(icoOld.Handle); icoOld.Dispose(); }
+      SetTimeIcon(DateTime.Now);    // タイトル文字付アイコン
 
       Custom custom = new Custom();
       custom.SetEraTable(ERAFILE);    // 年号テーブル作成
@@ -311,9 +309,7 @@ namespace UniCale
     private void timTimeIcon_Tick(object sender, EventArgs e)
     {
       DateTime dtm = DateTime.Now;
-      Icon icoOld = ntfUniCale.Icon;
-      ntfUniCale.Icon = CreateTimeIcon(dtm);
-      if (icoOld != null) { DestroyIcon(icoOld.Handle); icoOld.Dispose(); }
+      SetTimeIcon(dtm);
       int intInterval = Common.GetIntervalTime(1, 0);
       timTimeIcon.Enabled = false;
       // Timer.Interval rejects values below 1, so a non-positive result keeps the previous
@@ -395,6 +391,16 @@ namespace UniCale
       bmpTime.Dispose();
 
       return icoTime;
+    }
+
+    /// <summary>
+    /// トレイアイコンの差し替え（前のアイコンのハンドルを解放）
+    /// </summary>
+    private void SetTimeIcon(DateTime datNow)
+    {
+      Icon icoOld = ntfUniCale.Icon;
+      ntfUniCale.Icon = CreateTimeIcon(datNow);
+      if (icoOld != null) { DestroyIcon(icoOld.Handle); icoOld.Dispose(); }
     }
 
     /// <summary>
